@@ -1,5 +1,5 @@
-#:project ../001_DisableAmisRacers
-#:project ../002_OptimizeMSC
+#:project ../DisableAmisRacers
+#:project ../OptimizeMSC
 using MSCLoader;
 using UnityEngine;
 

@@ -1,6 +1,6 @@
 #:package xunit.v3@3.2.2
-#:project ../001_DisableAmisRacers
-#:project ../002_OptimizeMSC
+#:project ../DisableAmisRacers
+#:project ../OptimizeMSC
 using UnityEngine;
 using Xunit;
 
